@@ -3,6 +3,11 @@ namespace RenveBex.Torque.Sim
     public partial class MoveManager
     {
         /// <summary>
+        /// The one engine settings instance that Verts() hands back.
+        /// </summary>
+        private readonly RenveBex.Torque.XNA.TorqueEngineSettings A1 = new RenveBex.Torque.XNA.TorqueEngineSettings();
+
+        /// <summary>
         /// Returns the engine settings held in A1 directly rather than a copy, so changes affect
         /// the shared instance.
         /// </summary>

@@ -1,0 +1,9 @@
+namespace RenveBex.Torque.GFX
+{
+    /// <summary>
+    /// Video mode that a renderer keeps.
+    /// </summary>
+    public class GFXVideoMode
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RenveBex.Torque.Lighting
+{
+    /// <summary>
+    /// Orders lights for a material.
+    /// </summary>
+    public class LightComparer
+    {
+    }
+}

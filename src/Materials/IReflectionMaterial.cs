@@ -1,0 +1,9 @@
+namespace RenveBex.Torque.Materials
+{
+    /// <summary>
+    /// Marks a material that reflects its surroundings.
+    /// </summary>
+    public interface IReflectionMaterial
+    {
+    }
+}
