@@ -5,15 +5,15 @@ namespace RenveBex.Torque.Sim
         /// <summary>
         /// The one engine settings instance that Verts() hands back.
         /// </summary>
-        private readonly RenveBex.Torque.XNA.TorqueEngineSettings A1 = new RenveBex.Torque.XNA.TorqueEngineSettings();
+        private readonly RenveBex.Torque.XNA.TorqueEngineSettings engineSettings = new RenveBex.Torque.XNA.TorqueEngineSettings();
 
         /// <summary>
-        /// Returns the engine settings held in A1 directly rather than a copy, so changes affect
+        /// Returns the engine settings held in engineSettings directly rather than a copy, so changes affect
         /// the shared instance.
         /// </summary>
         public RenveBex.Torque.XNA.TorqueEngineSettings Verts()
         {
-            return A1;
+            return engineSettings;
         }
     }
 }
