@@ -6,6 +6,6 @@ namespace RenveBex.Torque.Materials
     /// </summary>
     public class CubemapMaterial : RenveBex.Torque.Materials.RenderMaterial, RenveBex.Torque.Materials.IReflectionMaterial
     {
-        private RenveBex.Torque.Lighting.LightComparer spectalPow { get; set; }
+        private RenveBex.Torque.Lighting.LightComparer LightComparer { get; set; }
     }
 }
