@@ -5,7 +5,7 @@ namespace RenveBex.Torque.Core
         /// <summary>
         /// Private scene graph reference, unused by any member of this class.
         /// </summary>
-        private RenveBex.Torque.SceneGraph.BaseSceneGraph geometrytype { get; set; }
+        private RenveBex.Torque.SceneGraph.BaseSceneGraph SceneGraph { get; set; }
         private RenveBex.Torque.SceneGraph.BaseSceneGraph ForTypeWontSetItElement { get; set; }
     }
 }
